@@ -13,5 +13,5 @@ public class AppServices
 	/// Readonly, so it can be assigned only while the type initializes; every caller then shares
 	/// this one instance.
 	/// </summary>
-	public static readonly AppServices Instance;
+	public static readonly AppServices Instance = new AppServices();
 }
