@@ -10,7 +10,7 @@ internal static class BinaryLayouts
 	{
 		public uint Offset;
 
-		public BinaryLayouts.SmallHeader Info;
+		public SmallHeader Info;
 	}
 
 	/// <summary>
@@ -63,22 +63,22 @@ internal static class BinaryLayouts
 		public ulong FourthLink;
 		public uint StartTime;
 		public uint EndTime;
-		public BinaryLayouts.Extent Slot1;
-		public BinaryLayouts.Extent Slot2;
-		public BinaryLayouts.Extent Slot3;
-		public BinaryLayouts.Extent Slot4;
-		public BinaryLayouts.Extent Slot5;
-		public BinaryLayouts.Extent Slot6;
-		public BinaryLayouts.Extent Slot7;
-		public BinaryLayouts.Extent Slot8;
-		public BinaryLayouts.Extent Slot9;
-		public BinaryLayouts.Extent Slot10;
-		public BinaryLayouts.Extent Slot11;
-		public BinaryLayouts.Extent Slot12;
-		public BinaryLayouts.Extent Slot13;
-		public BinaryLayouts.Extent Slot14;
-		public BinaryLayouts.Extent Slot15;
-		public BinaryLayouts.Extent Slot16;
+		public Extent Slot1;
+		public Extent Slot2;
+		public Extent Slot3;
+		public Extent Slot4;
+		public Extent Slot5;
+		public Extent Slot6;
+		public Extent Slot7;
+		public Extent Slot8;
+		public Extent Slot9;
+		public Extent Slot10;
+		public Extent Slot11;
+		public Extent Slot12;
+		public Extent Slot13;
+		public Extent Slot14;
+		public Extent Slot15;
+		public Extent Slot16;
 	}
 
 	/// <summary>
@@ -243,37 +243,37 @@ internal static class BinaryLayouts
 
 		public uint Origin;
 
-		public BinaryLayouts.Extent Slot1;
+		public Extent Slot1;
 
-		public BinaryLayouts.Extent Slot2;
+		public Extent Slot2;
 
-		public BinaryLayouts.Extent Slot3;
+		public Extent Slot3;
 
-		public BinaryLayouts.Extent Slot4;
+		public Extent Slot4;
 
-		public BinaryLayouts.Extent Slot5;
+		public Extent Slot5;
 
-		public BinaryLayouts.Extent Slot6;
+		public Extent Slot6;
 
-		public BinaryLayouts.Extent Slot7;
+		public Extent Slot7;
 
-		public BinaryLayouts.Extent Slot8;
+		public Extent Slot8;
 
-		public BinaryLayouts.Extent Slot9;
+		public Extent Slot9;
 
-		public BinaryLayouts.Extent Slot10;
+		public Extent Slot10;
 
-		public BinaryLayouts.Extent Slot11;
+		public Extent Slot11;
 
-		public BinaryLayouts.Extent Slot12;
+		public Extent Slot12;
 
-		public BinaryLayouts.Extent Slot13;
+		public Extent Slot13;
 
-		public BinaryLayouts.Extent Slot14;
+		public Extent Slot14;
 
-		public BinaryLayouts.Extent Slot15;
+		public Extent Slot15;
 
-		public BinaryLayouts.Extent Slot16;
+		public Extent Slot16;
 	}
 
 	/// <summary>
