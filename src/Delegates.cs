@@ -463,7 +463,7 @@ internal delegate bool ObjectNamePredicate(object target, string name);
 
 internal delegate LinkLabel LinkLabelFactory();
 
-internal delegate System.ComponentModel.Container ContainerFactory();
+internal delegate Container ContainerFactory();
 
 internal delegate void PaddingNotifier(object target, Padding padding);
 
